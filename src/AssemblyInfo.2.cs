@@ -1,0 +1,8 @@
+using System.Runtime.CompilerServices;
+
+namespace DeepL.ViewModels.MainWindow.Display
+{
+    internal class AssemblyInfo
+    {
+    }
+}

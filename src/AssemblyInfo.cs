@@ -1,0 +1,13 @@
+using System.Runtime.CompilerServices;
+
+[assembly: InternalsVisibleTo("ViewModels.MainWindow.Base")]
+[assembly: InternalsVisibleTo("ViewModels.MainWindow.Result")]
+[assembly: InternalsVisibleTo("ViewModels.MainWindow.Page")]
+[assembly: InternalsVisibleTo("ViewModels.MainWindow.Window")]
+
+namespace DeepL.ViewModels.MainWindow.Display
+{
+    internal class AssemblyInfo
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using System.Reactive;
+
+namespace DeepL.ViewModels.MainWindow.Display
+{
+    /// <summary>
+    /// Requests that the new-update-available window be shown.
+    /// </summary>
+    public interface IDisplayNewUpdateAvailableWindow
+    {
+        void Show();
+    }
+}

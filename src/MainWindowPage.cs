@@ -1,0 +1,17 @@
+namespace DeepL.ViewModels.MainWindow.Display
+{
+    /// <summary>
+    /// Implicit values run from 0 (Translator) to 7 (Current), so reordering renumbers them.
+    /// </summary>
+    public enum MainWindowPage
+    {
+        Translator,
+        ImageTranslator,
+        DocumentTranslator,
+        About,
+        History,
+        Write,
+        Voice,
+        Current
+    }
+}
