@@ -4,6 +4,7 @@ using System.Runtime.CompilerServices;
 [assembly: InternalsVisibleTo("ViewModels.MainWindow.Result")]
 [assembly: InternalsVisibleTo("ViewModels.MainWindow.Page")]
 [assembly: InternalsVisibleTo("ViewModels.MainWindow.Window")]
+[assembly: InternalsVisibleTo("ViewModels.MainWindow.Display.Tests")]
 
 namespace DeepL.ViewModels.MainWindow.Display
 {

@@ -3,6 +3,9 @@ using System.Reactive.Disposables;
 
 namespace DeepL.ViewModels.MainWindow.Display
 {
+    /// <summary>
+    /// Pairs a live activation stream with a snapshot of the current state.
+    /// </summary>
     public interface IMainWindowActivationObserver
     {
         /// <summary>

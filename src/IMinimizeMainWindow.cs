@@ -1,5 +1,8 @@
 namespace DeepL.ViewModels.MainWindow.Display
 {
+    /// <summary>
+    /// Minimizes the main window, unlike hiding or sending it back.
+    /// </summary>
     public interface IMinimizeMainWindow
     {
         /// <summary>

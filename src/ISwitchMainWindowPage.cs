@@ -7,6 +7,7 @@ namespace DeepL.ViewModels.MainWindow.Display
     {
         /// <summary>
         /// Switches the main window to the specified page.
+        /// Changes the main window's page without showing the window.
         /// </summary>
         public void SwitchPage(MainWindowPage page);
     }

@@ -12,6 +12,9 @@ namespace DeepL.ViewModels.MainWindow.Display
         History,
         Write,
         Voice,
+        /// <summary>
+        /// Stands for whatever page is already displayed, not a distinct page.
+        /// </summary>
         Current
     }
 }

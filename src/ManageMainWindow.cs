@@ -7,7 +7,7 @@ using DeepL.Utilities.Extensions;
 
 namespace DeepL.ViewModels.MainWindow.Display
 {
-    internal class ManageMainWindow : IManageMainWindow, IObserveMainWindowRequests, ISwitchMainWindowPage, IMinimizeMainWindow, IDisplayMainWindow, IDisposable
+    internal class ManageMainWindow : IManageMainWindow, IObserveMainWindowRequests, ISwitchMainWindowPage, IMinimizeMainWindow, ISendMainWindowToBack, IHideMainWindow, IShowMainWindow, IDisplayMainWindow, IDisposable
     {
         /// <summary>
         /// A BehaviorSubject replays the latest page to each new subscriber, so a view that
@@ -16,10 +16,13 @@ namespace DeepL.ViewModels.MainWindow.Display
         /// </summary>
         private readonly BehaviorSubject<MainWindowPage> pageSwitchRequests = new BehaviorSubject<MainWindowPage>(MainWindowPage.Translator);
         /// <summary>
-        /// Plain subjects keep no history: subscribers only see minimize and display requests
-        /// raised after they subscribe.
+        /// Plain subjects keep no history: subscribers only see minimize, send to back, hide, show
+        /// and display requests raised after they subscribe.
         /// </summary>
         private readonly Subject<Unit> minimizeRequest = new Subject<Unit>();
+        private readonly Subject<Unit> sendToBackRequest = new Subject<Unit>();
+        private readonly Subject<Unit> hideRequest = new Subject<Unit>();
+        private readonly Subject<Unit> showRequest = new Subject<Unit>();
         private readonly Subject<MainWindowPage> displayRequest = new Subject<MainWindowPage>();
         private readonly CompositeDisposable disposables = new CompositeDisposable();
 
@@ -30,6 +33,9 @@ namespace DeepL.ViewModels.MainWindow.Display
             // Each subject is disposed together with the service, which ends their streams for any
             // subscriber still attached.
             minimizeRequest.DisposeLaterBy(disposables);
+            sendToBackRequest.DisposeLaterBy(disposables);
+            hideRequest.DisposeLaterBy(disposables);
+            showRequest.DisposeLaterBy(disposables);
             displayRequest.DisposeLaterBy(disposables);
         }
 
@@ -40,6 +46,15 @@ namespace DeepL.ViewModels.MainWindow.Display
 
         /// <inheritdoc />
         public IObservable<Unit> ObserveMinimizeMainWindowRequest => minimizeRequest.AsObservable();
+
+        /// <inheritdoc />
+        public IObservable<Unit> ObserveSendMainWindowToBackRequest => sendToBackRequest.AsObservable();
+
+        /// <inheritdoc />
+        public IObservable<Unit> ObserveHideMainWindowRequest => hideRequest.AsObservable();
+
+        /// <inheritdoc />
+        public IObservable<Unit> ObserveShowMainWindowRequest => showRequest.AsObservable();
 
         /// <inheritdoc />
         public IObservable<MainWindowPage> ObserveDisplayMainWindowRequest => displayRequest.AsObservable();
@@ -63,13 +78,37 @@ namespace DeepL.ViewModels.MainWindow.Display
         #endregion
 
 
+        #region ISendMainWindowToBack
+
+        /// <inheritdoc />
+        public void SendToBack() => sendToBackRequest.OnNext(Unit.Default);
+
+        #endregion
+
+
+        #region IHideMainWindow
+
+        /// <inheritdoc />
+        public void Hide() => hideRequest.OnNext(Unit.Default);
+
+        #endregion
+
+
+        #region IShowMainWindow
+
+        /// <inheritdoc />
+        public void Show() => showRequest.OnNext(Unit.Default);
+
+        #endregion
+
+
         #region IDisposable
 
         /// <inheritdoc />
         public void Dispose()
         {
-            // Once this has run, further SwitchPage, Minimize or DisplayWindow calls go to
-            // disposed subjects.
+            // Once this has run, further SwitchPage, Minimize, SendToBack, Hide, Show or
+            // DisplayWindow calls go to disposed subjects.
             disposables.Dispose();
         }
 

@@ -1,8 +1,0 @@
-using System.Runtime.CompilerServices;
-
-namespace DeepL.ViewModels.MainWindow.Display
-{
-    internal class AssemblyInfo
-    {
-    }
-}

@@ -1,9 +1,0 @@
-namespace DeepL.ViewModels.MainWindow.Display;
-
-public interface IHideMainWindow
-{
-    /// <summary>
-    /// Hides the main window; a matching show request brings it back.
-    /// </summary>
-    void Hide();
-}
