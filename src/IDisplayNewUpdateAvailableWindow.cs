@@ -1,5 +1,3 @@
-using System.Reactive;
-
 namespace DeepL.ViewModels.MainWindow.Display
 {
     /// <summary>

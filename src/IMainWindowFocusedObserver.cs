@@ -1,5 +1,4 @@
 using System;
-using System.Reactive.Disposables;
 
 namespace DeepL.ViewModels.MainWindow.Display
 {
